@@ -1,7 +1,4 @@
-using SolveVex.Cod;
-using SolveVex.Dispatch;
 using SolveVex.Oms;
-using SolveVex.UM;
 using System.Collections.Generic;
 
 namespace SolveVex.Global
