@@ -16,16 +16,15 @@ namespace SolveVex.CustomValidations
             {
                 // Non-string values are checked through their ToString text.
                 string CnNumber = value.ToString();
-                var pattern = @"^[a-zA-Z]{2}[0-9]{9}$";
+                var pattern = @"^[a-zA-Z]{2}[0-9]{9}\z";
                 if (Regex.IsMatch(CnNumber, pattern))
                 {
                     return ValidationResult.Success;
                 }
             }
-            // Keeps a caller-set message; otherwise builds one from the display name and saves it
-            // on the attribute for later calls.
-            ErrorMessage = ErrorMessage ?? validationContext.DisplayName + " is not valid";
-            return new ValidationResult(ErrorMessage);
+            // Keeps a caller-set message; otherwise builds one from this call's display name.
+            string message = ErrorMessage ?? validationContext?.DisplayName + " is not valid";
+            return new ValidationResult(message);
         }
     }
 }

@@ -52,6 +52,7 @@ namespace Models.Tests
         [InlineData("{\"CN_Number\":\"12AB3456789\"}")]
         [InlineData("{\"CN_Number\":\"AB12345678\"}")]
         [InlineData("{\"CN_Number\":\"AB1234567890\"}")]
+        [InlineData("{\"CN_Number\":\"AB123456789\\n\"}")]
         [InlineData("{\"CN_Number\":null}")]
         public void CnFormat_RejectsOtherShapesAndNullWithDisplayName(string json)
         {
@@ -62,6 +63,24 @@ namespace Models.Tests
         public void CnFormat_KeepsCallerMessage()
         {
             Assert.Equal(new[] { "Enter a valid CN." }, Validate<CnHolderWithMessage>("{\"CN_Number\":\"AB1\"}"));
+        }
+
+        [Fact]
+        public void CnFormat_OneRuleUnderTwoNames_GivesEachItsOwnMessage()
+        {
+            var rule = new CnFormatValidation();
+            var results = new List<ValidationResult>();
+            foreach (string name in new[] { "Sender CN", "Receiver CN" })
+            {
+                Validator.TryValidateValue("AB1", new ValidationContext(new object()) { DisplayName = name }, results, new[] { rule });
+            }
+            Assert.Equal(new[] { "Sender CN is not valid", "Receiver CN is not valid" }, results.Select(r => r.ErrorMessage));
+        }
+
+        [Fact]
+        public void CnFormat_IsValidWithoutContext_ReturnsFalse()
+        {
+            Assert.False(new CnFormatValidation().IsValid("AB1"));
         }
 
         [Theory]
