@@ -40,8 +40,8 @@ namespace SolveVex.Oms
         /// </summary>
         public double       Vol_Weight_Kg            { get; set; }
         /// <summary>
-        /// One entry per measured piece. Length, Width and Height are strings, so parse them before
-        /// any arithmetic.
+        /// One entry per measured piece. Each entry's Length, Width and Height are ints, while the
+        /// ones on this model are strings.
         /// </summary>
         public List<WeightDimentionModel> Vol_Weight_Dims { get; set; }
         public string       Dims                    { get; set; }
